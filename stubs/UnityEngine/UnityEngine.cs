@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's UnityEngine assembly, which is not on these machines and is not rebuilt.
-// It holds only the types that Assembly-UnityScript names. Nothing here draws, plays, simulates or reads a device.
+// It holds only the types that Assembly-UnityScript names, and the engine's part of starting its components:
+// a game object that adds, finds and sends messages to them. Nothing here draws, plays, simulates or reads a device.
 namespace UnityEngine
 {
     public class Component
@@ -44,6 +45,57 @@ namespace UnityEngine
 
     public class GameObject
     {
+        public string name;
+        private System.Collections.Generic.List<Component> components = new System.Collections.Generic.List<Component>();
+
+        public GameObject(string name)
+        {
+            this.name = name;
+        }
+
+        // Adds a component of the type, after any component that its RequireComponent names and this object lacks.
+        public Component AddComponent(System.Type componentType)
+        {
+            foreach (RequireComponent requirement in componentType.GetCustomAttributes(typeof(RequireComponent), true))
+            {
+                if (this.GetComponent(requirement.requiredType) == null)
+                {
+                    this.AddComponent(requirement.requiredType);
+                }
+            }
+            Component component = (Component)System.Activator.CreateInstance(componentType);
+            this.components.Add(component);
+            return component;
+        }
+
+        public Component GetComponent(System.Type componentType)
+        {
+            foreach (Component component in this.components)
+            {
+                if (componentType.IsInstanceOfType(component))
+                {
+                    return component;
+                }
+            }
+            return null;
+        }
+
+        // Calls the method of that name on each component that has one, passing value where the method takes a parameter.
+        // Returns whether any component answered.
+        public bool SendMessage(string methodName, object value)
+        {
+            bool answered = false;
+            foreach (Component component in this.components)
+            {
+                System.Reflection.MethodInfo method = component.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+                if (method != null)
+                {
+                    method.Invoke(component, method.GetParameters().Length == 0 ? null : new object[] { value });
+                    answered = true;
+                }
+            }
+            return answered;
+        }
     }
 
     public class Collision
